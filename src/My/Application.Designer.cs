@@ -489,7 +489,6 @@ namespace Demo.My
                     global::Demo.My.MyProject.MyForms.m_FormBeingCreated.Add(typeof(T), null);
                     try
                     {
-						string resourceString;
 				        try
 				        {
 				            return new T();
@@ -497,8 +496,7 @@ namespace Demo.My
 			#pragma warning disable CS0618
 						catch (global::System.Reflection.TargetInvocationException ex) when (SetProjectError(ex) && ex.InnerException is not null)
 						{
-							resourceString = global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message);
-							throw new global::System.InvalidOperationException(resourceString, ex.InnerException);
+							throw new global::System.InvalidOperationException(global::Microsoft.VisualBasic.CompilerServices.Utils.GetResourceString("WinForms_SeeInnerException", ex.InnerException.Message), ex.InnerException);
 						}
 			#pragma warning restore CS0618
                     }
